@@ -1,0 +1,7 @@
+namespace MetaVideoEditorEvolved.AddIn.Entity
+{
+	public class Episode
+	{
+		public string Title { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace MetaVideoEditorEvolved.AddIn.Entity
+{
+	public class Movie
+	{
+		public string Title { get; set; }
+	}
+}

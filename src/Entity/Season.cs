@@ -1,0 +1,7 @@
+namespace MetaVideoEditorEvolved.AddIn.Entity
+{
+	public class Season
+	{
+		public string Title { get; set; }
+	}
+}

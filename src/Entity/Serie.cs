@@ -1,0 +1,7 @@
+namespace MetaVideoEditorEvolved.AddIn.Entity
+{
+	public class Serie
+	{
+		public string Title { get; set; }
+	}
+}
